@@ -1,5 +1,5 @@
-// The start: does the Android runtime's part and no more. It loads the app's main assembly,
-// then reads every id of the calendar library's resource class as the calendar control would.
+// Loads the app's main assembly, as the Android runtime does, then reads every id of the
+// calendar library's resource class as the calendar control would.
 using System;
 using System.Linq;
 using System.Reflection;

@@ -6,7 +6,7 @@ using Library = com.alliance.calendar.Resource;
 
 public class ResourceTests
 {
-    // Job 1: each calendarthis_<attr> index points at the id of Attribute.<attr>.
+    // Each calendarthis_<attr> index points at the id of Attribute.<attr>.
     [Fact]
     public void StyleableIndexesPointAtTheAttributeIds()
     {
@@ -19,7 +19,7 @@ public class ResourceTests
         }
     }
 
-    // Job 2: once the app is loaded, the library's first read of an id finds all 64 equal to the app's.
+    // Once the app is loaded, the library's first read of an id finds all 64 equal to the app's.
     [Fact]
     public void LibraryReadsTheAppIds()
     {
